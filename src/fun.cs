@@ -22,8 +22,7 @@ namespace 通用
 				窗口.停用按钮();
 				窗口.启动验证窗口();
 			}
-			string 更新 = 访问服务器("update.txt") + "\n";
-			if (Version.TryParse(取中间(更新, "版本=", "\n").Trim(), out Version 新版本) && 新版本 > typeof(fun).Assembly.GetName().Version)
+			if (Version.TryParse(取更新信息("版本"), out Version 新版本) && 新版本 > typeof(fun).Assembly.GetName().Version)
 			{
 				窗口.label_新版本.Text = "发现新版本 " + 新版本 + "，点击下载";
 				窗口.label_新版本.Visible = true;
@@ -37,7 +36,13 @@ namespace 通用
 
 		public static string 获取新下载链接()
 		{
-			return 取中间(访问服务器("update.txt") + "\n", "链接=", "\n").Trim();
+			return 取更新信息("链接");
+		}
+
+		// One "项=值" line of the update server's answer; "" when the server can't be reached.
+		private static string 取更新信息(string 项)
+		{
+			return 取中间(访问服务器("update.txt") + "\n", 项 + "=", "\n").Trim();
 		}
 
 		// The server's address is the setting config\server.ini. An unreachable server gives "".
