@@ -347,7 +347,7 @@ namespace 通用
 				button_生成标题.Text = "正在运行";
 				// Keywords are joined with no separator into one query string. The check below
 				// only rejects the case where all six boxes are empty.
-				string keywords = textBox_关键词1.Text + textBox_关键词2.Text + textBox_关键词3.Text + textBox_关键词4.Text + textBox_关键词5.Text + textBox_关键词6.Text;
+				string keywords = Uri.EscapeDataString(textBox_关键词1.Text + textBox_关键词2.Text + textBox_关键词3.Text + textBox_关键词4.Text + textBox_关键词5.Text + textBox_关键词6.Text);
 				string dqurl = string.Empty;
 				if (keywords == string.Empty)
 				{
@@ -742,13 +742,14 @@ namespace 通用
 				// Selects the row at the same index in the other list, so both lists must hold the
 				// same number of rows.
 				listView_修改标题.Items[listView_原标题.SelectedItems[0].Index].Selected = true;
-				string title = listView_原标题.SelectedItems[0].SubItems[1].Text;
+				ListViewItem.ListViewSubItem cell = listView_原标题.SelectedItems[0].SubItems[1];
+				string title = cell.Text;
 				// The 【 and 】 brackets are removed before copying. The cell shows a notice for
 				// about 500 ms and then its text is put back.
 				Clipboard.SetText(title.Replace("【", "").Replace("】", ""));
-				listView_原标题.SelectedItems[0].SubItems[1].Text = "已复制本标题";
+				cell.Text = "已复制本标题";
 				WaitTimes(5);
-				listView_原标题.SelectedItems[0].SubItems[1].Text = title;
+				cell.Text = title;
 			}
 		}
 
@@ -769,11 +770,12 @@ namespace 通用
 			if (listView_修改标题.SelectedItems.Count > 0)
 			{
 				listView_原标题.Items[listView_修改标题.SelectedItems[0].Index].Selected = true;
-				string title = listView_修改标题.SelectedItems[0].SubItems[1].Text;
+				ListViewItem.ListViewSubItem cell = listView_修改标题.SelectedItems[0].SubItems[1];
+				string title = cell.Text;
 				Clipboard.SetText(title.Replace("【", "").Replace("】", ""));
-				listView_修改标题.SelectedItems[0].SubItems[1].Text = "已复制本标题";
+				cell.Text = "已复制本标题";
 				WaitTimes(5);
-				listView_修改标题.SelectedItems[0].SubItems[1].Text = title;
+				cell.Text = title;
 			}
 		}
 

@@ -174,6 +174,15 @@ namespace 通用.Tests
 				Assert.Equal("乙标题", Clipboard.GetText());
 				Assert.True(修改标题.Items[1].Selected);
 				Assert.Equal("【乙】标题", 原标题.Items[1].SubItems[1].Text);
+				// A second row clicked while the first shows its notice: each row gets its own title back.
+				using (System.Windows.Forms.Timer 第二次点击 = new System.Windows.Forms.Timer { Interval = 100 })
+				{
+					第二次点击.Tick += (s, e) => { 第二次点击.Stop(); 原标题.Items[1].Selected = true; 点击(窗口, "listView_原标题_Click"); };
+					原标题.Items[0].Selected = true;
+					第二次点击.Start();
+					点击(窗口, "listView_原标题_Click");
+				}
+				Assert.Equal(new[] { "甲", "【乙】标题" }, 原标题.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
 			}
 		}
 
