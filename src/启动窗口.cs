@@ -154,10 +154,9 @@ namespace 通用
 			if (e.Button == MouseButtons.Left)
 			{
 				ReleaseCapture();
-				// 274 is WM_SYSCOMMAND and 61458 is SC_MOVE plus HTCAPTION. Sending them after
-				// releasing mouse capture lets the user drag this borderless form by the title
-				// panel.
-				SendMessage(base.Handle, 274, 61458, 0);
+				// Sending SC_MOVE plus HTCAPTION after releasing mouse capture lets the user drag
+				// this borderless form by the title panel.
+				SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
 			}
 		}
 
@@ -220,7 +219,7 @@ namespace 通用
 
 		private void pictureBox_最小化_Click(object sender, EventArgs e)
 		{
-			base.WindowState = FormWindowState.Minimized;
+			WindowState = FormWindowState.Minimized;
 		}
 
 		private void label_联系我们_MouseEnter(object sender, EventArgs e)
