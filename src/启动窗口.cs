@@ -20,9 +20,9 @@ namespace 通用
 
 		private string ls标题生成器传递参数 = string.Empty;
 
-		private int oldni;
+		private int 上次修改标题顶行;
 
-		private int oldoi;
+		private int 上次原标题顶行;
 
 		private IContainer components;
 
@@ -160,7 +160,7 @@ namespace 通用
 			}
 		}
 
-		private void Form1_Load(object sender, EventArgs e)
+		private void 启动窗口_Load(object sender, EventArgs e)
 		{
 			fun.软件初始化(this);
 		}
@@ -202,7 +202,7 @@ namespace 通用
 			pictureBox_close.BackColor = Color.FromArgb(54, 108, 179);
 		}
 
-		private void label1_Click(object sender, EventArgs e)
+		private void label_联系我们_Click(object sender, EventArgs e)
 		{
 			MessageBox.Show(wx.main(), "联系我们！");
 		}
@@ -247,13 +247,11 @@ namespace 通用
 			MessageBox.Show("下面是使用说明\r\n\r\n一、第一步要点击生成！", "使用说明！");
 		}
 
-		public static void WaitTime(int milliSecond)
+		public static void WaitTime(int seconds)
 		{
-			// The argument is in seconds, so WaitTime(1) spins for about 1000 ms. DoEvents keeps
-			// the form and the WebView2 events running during the wait.
-			milliSecond *= 1000;
+			// DoEvents keeps the form and the WebView2 events running during the wait.
 			int tickCount = Environment.TickCount;
-			while (Math.Abs(Environment.TickCount - tickCount) < milliSecond)
+			while (Math.Abs(Environment.TickCount - tickCount) < seconds * 1000)
 			{
 				Application.DoEvents();
 			}
@@ -752,13 +750,12 @@ namespace 通用
 			}
 		}
 
-		public static void WaitTimes(int milliSecond)
+		public static void WaitTimes(int tenthsOfSecond)
 		{
 			// The unit here is 100 ms, so WaitTimes(5) waits about half a second. This differs
 			// from WaitTime, which takes seconds.
-			milliSecond *= 100;
 			int tickCount = Environment.TickCount;
-			while (Math.Abs(Environment.TickCount - tickCount) < milliSecond)
+			while (Math.Abs(Environment.TickCount - tickCount) < tenthsOfSecond * 100)
 			{
 				Application.DoEvents();
 			}
@@ -800,7 +797,7 @@ namespace 通用
 			// If the top row of 原标题 differs from the one remembered last tick, that list was
 			// scrolled, so the other list follows it; otherwise the other list is the one that
 			// moved. EnsureVisible steps down row by row until the top rows match.
-			if (oldoi != listView_原标题.TopItem.Index)
+			if (上次原标题顶行 != listView_原标题.TopItem.Index)
 			{
 				for (int i = 0; i < listView_修改标题.Items.Count; i++)
 				{
@@ -825,8 +822,8 @@ namespace 通用
 				}
 			}
 			// Remembers the shared top row so the next tick can tell which list moved.
-			oldoi = listView_修改标题.TopItem.Index;
-			oldni = oldoi;
+			上次原标题顶行 = listView_修改标题.TopItem.Index;
+			上次修改标题顶行 = 上次原标题顶行;
 		}
 
 		private void button导出标题_Click(object sender, EventArgs e)
@@ -986,7 +983,7 @@ namespace 通用
 			label_联系我们.Size = new Size(65, 20);
 			label_联系我们.TabIndex = 4;
 			label_联系我们.Text = "联系我们";
-			label_联系我们.Click += label1_Click;
+			label_联系我们.Click += label_联系我们_Click;
 			label_联系我们.MouseEnter += label_联系我们_MouseEnter;
 			label_联系我们.MouseLeave += label_联系我们_MouseLeave;
 			pictureBox_最小化.Cursor = Cursors.Hand;
@@ -1375,7 +1372,7 @@ namespace 通用
 			Name = "启动窗口";
 			StartPosition = FormStartPosition.CenterScreen;
 			Text = "Form1";
-			Load += Form1_Load;
+			Load += 启动窗口_Load;
 			panel_title.ResumeLayout(false);
 			panel_title.PerformLayout();
 			((ISupportInitialize)pictureBox_最小化).EndInit();
