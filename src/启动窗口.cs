@@ -282,7 +282,7 @@ namespace 通用
 		{
 			// ExecuteScriptAsync returns the innerHTML as a JSON string literal, so escapes are
 			// undone in 格式化代码.
-			string html = (await webView_标题生成.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML")).ToString();
+			string html = await webView_标题生成.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML");
 			html = 格式化代码(html);
 			html = HtmlDiscode(html);
 			// Double quotes become single quotes, so every marker searched for later is written
@@ -293,7 +293,7 @@ namespace 通用
 
 		private async void webget()
 		{
-			string html = (await webView_标题生成.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML")).ToString();
+			string html = await webView_标题生成.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML");
 			html = 格式化代码(html);
 			html = HtmlDiscode(html);
 			html = html.Replace("\"", "'");
@@ -339,7 +339,7 @@ namespace 通用
 			// The button text doubles as a busy flag. It is set to "正在运行" for the whole run, and
 			// the waits call DoEvents, so a second click during a run fails this test and does
 			// nothing.
-			if (!(button_生成标题.Text != "生成标题"))
+			if (button_生成标题.Text == "生成标题")
 			{
 				button_生成标题.Text = "正在运行";
 				// Keywords are joined with no separator into one query string. The check below
@@ -531,7 +531,7 @@ namespace 通用
 						// Empty keyword boxes are skipped, so with only two boxes filled the
 						// passes for 6 down to 3 find nothing.
 						int hits = 0;
-						if (!(line == ""))
+						if (line != "")
 						{
 							if (textBox_关键词1.Text.Trim() != string.Empty)
 							{
@@ -582,13 +582,12 @@ namespace 通用
 						}
 					}
 				}
-				string ranked = titles;
 				found = fun.分割文本(titles, "\r\n");
 				// The rewrite runs only when some title survived ranking. Otherwise both lists
 				// stay empty.
-				if (ranked != string.Empty)
+				if (titles != string.Empty)
 				{
-					titles = wyc.main(ranked, "");
+					titles = wyc.main(titles, "");
 					string[] rewritten = fun.分割文本(titles, "\r\n");
 					int number = 0;
 					// Rows in the two lists are numbered from 1 and paired by index. The click
@@ -610,10 +609,10 @@ namespace 通用
 						if (rewrittenTitle != string.Empty)
 						{
 							number++;
-							ListViewItem listViewItem2 = new ListViewItem();
-							listViewItem2.Text = number.ToString();
-							listViewItem2.SubItems.Add(rewrittenTitle);
-							listView_修改标题.Items.Add(listViewItem2);
+							ListViewItem listViewItem = new ListViewItem();
+							listViewItem.Text = number.ToString();
+							listViewItem.SubItems.Add(rewrittenTitle);
+							listView_修改标题.Items.Add(listViewItem);
 						}
 					}
 				}
@@ -839,9 +838,9 @@ namespace 通用
 				content = content + item.SubItems[1].Text + "\r\n";
 			}
 			content += "===============智能修改后的标题===============\r\n";
-			foreach (ListViewItem item2 in listView_修改标题.Items)
+			foreach (ListViewItem item in listView_修改标题.Items)
 			{
-				content = content + item2.SubItems[1].Text + "\r\n";
+				content = content + item.SubItems[1].Text + "\r\n";
 			}
 			fun.写入文件(content, path);
 			WaitTimes(2);
